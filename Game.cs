@@ -1,0 +1,2 @@
+#:property EnableDefaultCompileItems=true
+#:property Nullable=disable
