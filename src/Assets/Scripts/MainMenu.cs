@@ -22,9 +22,9 @@ public class MainMenu : MonoBehaviour {
 		GoogleMobileAdsDemoScript.RequestBanner ();
 		GoogleMobileAdsDemoScript.RequestInterstitial ();
 		
-		Hashtable t10p = iTween.Hash ("x", 1.05f, "y", 1.05f, "speed", 0.1f, "islocal", true,  "easeType", iTween.EaseType.linear, "loopType", iTween.LoopType.pingPong);
+		Hashtable pulse = iTween.Hash ("x", 1.05f, "y", 1.05f, "speed", 0.1f, "islocal", true,  "easeType", iTween.EaseType.linear, "loopType", iTween.LoopType.pingPong);
 		
-		iTween.ScaleTo (TButton, t10p);
+		iTween.ScaleTo (TButton, pulse);
 		selectedTeam = 2;
 	}
 	void Update () 
